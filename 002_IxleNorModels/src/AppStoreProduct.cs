@@ -1,0 +1,7 @@
+namespace IxleNor.Models
+{
+    public class AppStoreProduct
+    {
+        public AppStoreProduct() { }
+    }
+}

@@ -1,0 +1,6 @@
+namespace IxleNor.Models.Interfaces
+{
+    public interface ISacraScriptProduct
+    {
+    }
+}
